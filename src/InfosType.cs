@@ -1,0 +1,12 @@
+public enum InfosType
+{
+    Node,
+    Integer,
+    StringArray,
+    String,
+    Boolean,
+    Vector2,
+    FloatArray,
+    Vector3,
+    Float
+}
